@@ -1,0 +1,50 @@
+using System;
+using Assassin;
+using Microsoft.Xna.Framework;
+
+namespace ACreed
+{
+	public class Game1 : XNAGame
+	{
+		private int clk;
+		private bool login;
+		protected override void Update(GameTime gameTime)
+		{
+			// Runs once: the login flag blocks re-entry, and clk must pass 60 frames first (about
+			// one second at 60 updates per second).
+			if (!login && clk > 60)
+			{
+				login = true;
+				string s0 = "options";
+				string s1 = "data";
+				string url = "temp";
+				string s2 = ".sav";
+				string s3 = "Player";
+                o.f6h = 0;
+                o.f66.bv.at();
+                o.f6j.Add(new o.b(s3, 0));
+				o.f6i = 1;
+				// File names join prefix, player name and extension, e.g. "options" + "Player" +
+				// ".sav" gives "optionsPlayer.sav".
+				o.f6l = s0 + s3 + s2;
+				o.f6k = s1 + s3 + s2;
+				o.f6e = url + s3 + s2;
+                o.f68 = true;
+                o.f66.bv.av();
+                o.f66.bv.af(true);
+                a4.ah = (a4.abc)3;
+                o.f8g = true;
+			}
+
+			clk++;
+			try
+            {
+				base.Update(gameTime);
+			}
+			catch (Exception e) {
+				// Errors from the base update are swallowed so the game keeps running.
+				e.ToString ();
+			}
+		}
+	}
+}
