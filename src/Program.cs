@@ -1,0 +1,2 @@
+using var game = new ACreed.Game1();
+game.Run();
