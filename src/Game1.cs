@@ -15,20 +15,20 @@ namespace ACreed
 			if (!login && clk > 60)
 			{
 				login = true;
-				string s0 = "options";
-				string s1 = "data";
-				string url = "temp";
-				string s2 = ".sav";
-				string s3 = "Player";
+				string options = "options";
+				string data = "data";
+				string temp = "temp";
+				string ext = ".sav";
+				string player = "Player";
                 o.f6h = 0;
                 o.f66.bv.at();
-                o.f6j.Add(new o.b(s3, 0));
+                o.f6j.Add(new o.b(player, 0));
 				o.f6i = 1;
 				// File names join prefix, player name and extension, e.g. "options" + "Player" +
 				// ".sav" gives "optionsPlayer.sav".
-				o.f6l = s0 + s3 + s2;
-				o.f6k = s1 + s3 + s2;
-				o.f6e = url + s3 + s2;
+				o.f6l = options + player + ext;
+				o.f6k = data + player + ext;
+				o.f6e = temp + player + ext;
                 o.f68 = true;
                 o.f66.bv.av();
                 o.f66.bv.af(true);
